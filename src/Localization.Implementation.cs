@@ -4,6 +4,8 @@ namespace FENROZA.Localization.Foundation.Implementation
 {
     internal sealed class LocalizedAppStrings : App
     {
+        internal static bool DummyMember;
+
         /// <summary>
         /// Runs only on first use of LocalizedAppStrings itself; reading App's fields alone never
         /// triggers it.

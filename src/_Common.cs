@@ -3,12 +3,14 @@ namespace FENROZA.Localization.Foundation.Implementation
     #region Communication Classes
 
     /// <summary>
-    /// Sealed, internal class that fills in the Simplified Chinese text. It declares no fields, so
-    /// every name assigned below has to exist as an assignable static member of the base Common
-    /// class.
+    /// Sealed, internal class that fills in the Simplified Chinese text. It declares only
+    /// DummyMember, so every name assigned below has to exist as an assignable static member of
+    /// the base Common class.
     /// </summary>
     sealed internal class _Common : FENROZA.Localization.Foundation.Private.Common
     {
+        internal static bool DummyMember;
+
         /// <summary>
         /// A static constructor runs once per AppDomain, before the first use of any static member
         /// of this class or the first instance created. If any assignment here throws, the type

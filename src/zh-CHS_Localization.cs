@@ -3,6 +3,8 @@ namespace FENROZA.Localization.Foundation.Implementation {
     
     internal sealed class _Dialog : global::FENROZA.Localization.Foundation.Private.Dialog {
         
+        internal static bool DummyMember;
+        
         /// <summary>
         /// Writes straight into the static fields of the shared Dialog base. Whichever language's
         /// static constructor runs last sets the text that every reader of those fields sees.
@@ -39,6 +41,8 @@ namespace FENROZA.Localization.Foundation.Implementation {
     }
     
     internal sealed class _View : global::FENROZA.Localization.Foundation.Private.View {
+        
+        internal static bool DummyMember;
         
         /// <summary>
         /// Fills the static fields of the shared View base in the same way as _Dialog, including
