@@ -1,6 +1,6 @@
 namespace FENROZA.Localization.Foundation.Implementation
 {
-    #region Communication Classes
+    #region Common Strings
 
     /// <summary>
     /// Sealed, internal class that fills in the Simplified Chinese text. It declares only
